@@ -24,7 +24,7 @@ namespace Sty {
 		public const uint SEM_NOGPFAULTERRORBOX = 2u;
 		public const uint SEM_NOOPENFILEERRORBOX = 32768u;
 
-		public delegate bool FilterDelegate(Exception ex);
+		public delegate bool FilterDelegate(IntPtr ex);
 
 		/// <summary>
 		/// Keep the passed delegate referenced, or garbage collection may free it while native code

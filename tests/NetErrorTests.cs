@@ -1,3 +1,4 @@
+using System.Runtime.InteropServices;
 using Sty;
 using Xunit;
 
@@ -10,9 +11,10 @@ public class NetErrorTests {
 	}
 
 	[Fact]
-	public void SetUnhandledExceptionFilterReturnsThePreviousFilter() {
+	public unsafe void SetUnhandledExceptionFilterReturnsThePreviousFilter() {
 		NetError.FilterDelegate filter = ex => true;
 		NetError.SetUnhandledExceptionFilter(filter);
 		Assert.Same(filter, NetError.SetUnhandledExceptionFilter(null));
+		Assert.Equal(1, ((delegate* unmanaged<nint, int>)Marshal.GetFunctionPointerForDelegate(filter))(0));
 	}
 }
